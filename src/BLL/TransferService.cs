@@ -24,8 +24,7 @@ namespace DataTableService.BLL
                 try
                 {
                     Transfer();
-                    // Logs milliseconds though the text says seconds: 30 minutes logs 1800000.
-                    nlog.Info("暂停{0}秒再来执行", ConfigHelper.Interval * 60 * 1000);
+                    nlog.Info("暂停{0}秒再来执行", ConfigHelper.Interval * 60);
                     // Interval is minutes, converted to ms; above 35791 minutes the int product
                     // overflows.
                     Thread.Sleep(ConfigHelper.Interval * 60 * 1000);

@@ -111,7 +111,7 @@ namespace DataTableService.Tests
         }
 
         [Fact]
-        public void The_service_started_as_its_users_start_it_makes_its_first_cycle()
+        public void The_service_started_as_its_users_start_it_makes_its_first_cycle_then_logs_the_pause_in_seconds()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory, logFile = Path.Combine(folder, "DataTableService.log");
             File.Delete(logFile);
@@ -131,11 +131,38 @@ namespace DataTableService.Tests
                 }
 
                 AssertDelivered(log, ConfigHelper.DeviceIds.Split('|'));
+                Assert.Contains(log, line => line.EndsWith("|暂停1800秒再来执行"));
             }
             finally
             {
                 service.Kill();
             }
+        }
+
+        [Theory]
+        [InlineData("SqlStr", "select * from Items", "SQL语句不允许使用*代替列名", false)]
+        [InlineData("Title", "编号$名称", "标题列名于SQL语句列名数量不一致", true)]
+        [InlineData("SqlStr", "select Code, Name, Price from NoSuchTable", "no such table: NoSuchTable", false)]
+        [InlineData("DBType", "DB2", "Cannot find table 0", false)]
+        public void Transfer_refuses_what_breaks_a_rule_logs_it_and_sends_nothing(string key, string value, string error, bool databaseAnswered)
+        {
+            Set(key, value);
+
+            new TransferService().Transfer();
+
+            Assert.Empty(Directory.GetFiles(standIns.DeviceFolder));
+            Assert.Contains(standIns.Log.Logs, line => line.StartsWith("Transfer函数异常A") && line.Contains(error));
+            Assert.Equal(databaseAnswered, standIns.Log.Logs.Contains("连接数据库成功"));
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("")]
+        public void Interval_is_30_minutes_when_unset_or_empty(string interval)
+        {
+            Set("Interval", interval);
+
+            Assert.Equal(30, ConfigHelper.Interval);
         }
     }
 }
