@@ -23,9 +23,9 @@ namespace DataTableService.Tests
     /// </summary>
     public class StandInsFixture
     {
-        // Mono's configuration system refreshes no section, and once the first proxy has loaded
-        // System.Web, Mono's web configuration system in its place reads no config of the test host:
-        // a new one of the first kind reads the test's config file afresh.
+        // Under Mono, RefreshSection leaves appSettings as first read, and the first proxy loads
+        // System.Web, whose configuration system takes the place of the client one and finds no config
+        // of the test host: a new client configuration system reads the test's config file afresh.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
         static readonly Type ClientConfigSystem = ConfigSystem.GetValue(null).GetType();
         public readonly string DeviceFolder = Path.Combine(Path.GetTempPath(), "DataTableService.Tests", Guid.NewGuid().ToString(), "devices");
