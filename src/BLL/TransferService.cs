@@ -91,9 +91,8 @@ namespace DataTableService.BLL
                     string strData = "";
                     for (int j = 0; j < iColumnCount; j++)
                     {
-                        // A value holding '$' shifts the receiver's columns, since '$' is also the
-                        // separator sent below.
-                        strData += dr[j] + "$";
+                        // A '$' inside a value becomes a full-width '＄', since '$' is the separator sent below.
+                        strData += dr[j].ToString().Replace("$", "＄") + "$";
                     }
                     //去掉最后一个$符号
                     list.Add(strData.Remove(strData.Length - 1, 1));
@@ -101,10 +100,17 @@ namespace DataTableService.BLL
                 // Each device gets the same array; an empty id from a stray '|' is still sent.
                 foreach (var deviceid in ConfigHelper.DeviceIds.Split('|'))
                 {
-                    // One failing device aborts the rest of this cycle, since the catch is outside
-                    // the loop.
-                    var result = mediaServcie.ExchangeTableData(deviceid, strHospitalName, list.ToArray(), "$", 0);
-                    nlog.Info(string.Format("data.length={0};deviceid={1};mode.first={2};mode.second={3};mode.third={4};mode.Fourth={5}", list.Count, deviceid, result.First, result.Second, result.Third, result.Fourth));
+                    // A failing device is logged, and the rest still get the data in this cycle.
+                    try
+                    {
+                        var result = mediaServcie.ExchangeTableData(deviceid, strHospitalName, list.ToArray(), "$", 0);
+                        nlog.Info(string.Format("data.length={0};deviceid={1};mode.first={2};mode.second={3};mode.third={4};mode.Fourth={5}", list.Count, deviceid, result.First, result.Second, result.Third, result.Fourth));
+                    }
+                    catch (Exception ex)
+                    {
+                        nlog.Error("Transfer函数异常A：deviceid=" + deviceid + "\r\n" + ex.Message.ToString() + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
+                        nlog.Error("Transfer函数异常B：\r\n" + ex.StackTrace);
+                    }
                 }
             }
             catch (Exception ex)

@@ -111,6 +111,18 @@ namespace DataTableService.Tests
         }
 
         [Fact]
+        public void Transfer_still_sends_to_the_other_devices_when_one_fails()
+        {
+            // The media server stand-in fails on this id, as it can't write its file.
+            Set("DeviceIds", "no/ward|ward2");
+
+            new TransferService().Transfer();
+
+            AssertDelivered(standIns.Log.Logs, "ward2");
+            Assert.Contains(standIns.Log.Logs, line => line.StartsWith("Transfer函数异常A：deviceid=no/ward"));
+        }
+
+        [Fact]
         public void The_service_started_as_its_users_start_it_makes_its_first_cycle_then_logs_the_pause_in_seconds()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory, logFile = Path.Combine(folder, "DataTableService.log");
