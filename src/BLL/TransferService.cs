@@ -44,10 +44,10 @@ namespace DataTableService.BLL
             nlog.Info("进入函数Transfer()");
             try
             {
-                WebReference.MediaService mediaServcie = new WebReference.MediaService();//webserver实例
-                mediaServcie.SecurityHeaderValue = new WebReference.SecurityHeader();//对安全认证变量实例化
-                mediaServcie.SecurityHeaderValue.UserID = ("YOUR_USER_ID");//赋值
-                mediaServcie.SecurityHeaderValue.Password = ("YOUR_PASSWORD");
+                WebReference.MediaService mediaService = new WebReference.MediaService();//webserver实例
+                mediaService.SecurityHeaderValue = new WebReference.SecurityHeader();//对安全认证变量实例化
+                mediaService.SecurityHeaderValue.UserID = ("YOUR_USER_ID");//赋值
+                mediaService.SecurityHeaderValue.Password = ("YOUR_PASSWORD");
 
                 string sql = ConfigHelper.SqlStr;
                 // Any '*' is rejected, even inside a string literal or a multiplication, so
@@ -103,7 +103,7 @@ namespace DataTableService.BLL
                     // A failing device is logged, and the rest still get the data in this cycle.
                     try
                     {
-                        var result = mediaServcie.ExchangeTableData(deviceid, strHospitalName, list.ToArray(), "$", 0);
+                        var result = mediaService.ExchangeTableData(deviceid, strHospitalName, list.ToArray(), "$", 0);
                         nlog.Info(string.Format("data.length={0};deviceid={1};mode.first={2};mode.second={3};mode.third={4};mode.Fourth={5}", list.Count, deviceid, result.First, result.Second, result.Third, result.Fourth));
                     }
                     catch (Exception ex)
@@ -128,12 +128,12 @@ namespace DataTableService.BLL
             nlog.Info("进入函数TransferDemo()测试函数");
             try
             {
-                WebReference.MediaService mediaServcie = new WebReference.MediaService();//webserver实例
-                mediaServcie.SecurityHeaderValue = new WebReference.SecurityHeader();//对安全认证变量实例化
-                mediaServcie.SecurityHeaderValue.UserID = ("YOUR_USER_ID");//赋值
-                mediaServcie.SecurityHeaderValue.Password = ("YOUR_PASSWORD");
+                WebReference.MediaService mediaService = new WebReference.MediaService();//webserver实例
+                mediaService.SecurityHeaderValue = new WebReference.SecurityHeader();//对安全认证变量实例化
+                mediaService.SecurityHeaderValue.UserID = ("YOUR_USER_ID");//赋值
+                mediaService.SecurityHeaderValue.Password = ("YOUR_PASSWORD");
                 // Overrides the endpoint from settings for this call only.
-                mediaServcie.Url = "http://203.0.113.10:6101/services/MediaService.asmx";
+                mediaService.Url = "http://203.0.113.10:6101/services/MediaService.asmx";
 
                 string deviceId = ConfigHelper.DeviceIds.Split('|')[0];
                 string strHospitalName = "示例卫生中心医疗收费项目";
@@ -153,7 +153,7 @@ namespace DataTableService.BLL
                 list.Add("210102017$医疗项目、药品或医用耗材名称$规格$计价单位$单价");
                 list.Add("210102018$医疗项目、药品或医用耗材名称$规格$计价单位$单价");
                 list.Add("210102019$医疗项目、药品或医用耗材名称$规格$计价单位$单价");
-                var result = mediaServcie.ExchangeTableData(deviceId, strHospitalName, list.ToArray(), "$", 0);
+                var result = mediaService.ExchangeTableData(deviceId, strHospitalName, list.ToArray(), "$", 0);
                 result.Second.ToString();
             }
             catch (Exception ex)
