@@ -31,7 +31,7 @@ namespace DataTableService.BLL
                 }
                 catch (Exception ex)
                 {
-                    nlog.Error("TransferService线程异常A：\r\n" + ex.Message.ToString() + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
+                    nlog.Error("TransferService线程异常A：\r\n" + ex.Message + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
                     nlog.Error("TransferService线程异常B：\r\n" + ex.StackTrace);
                 }
             }
@@ -46,8 +46,8 @@ namespace DataTableService.BLL
             {
                 WebReference.MediaService mediaService = new WebReference.MediaService();//webserver实例
                 mediaService.SecurityHeaderValue = new WebReference.SecurityHeader();//对安全认证变量实例化
-                mediaService.SecurityHeaderValue.UserID = ("YOUR_USER_ID");//赋值
-                mediaService.SecurityHeaderValue.Password = ("YOUR_PASSWORD");
+                mediaService.SecurityHeaderValue.UserID = "YOUR_USER_ID";//赋值
+                mediaService.SecurityHeaderValue.Password = "YOUR_PASSWORD";
 
                 string sql = ConfigHelper.SqlStr;
                 // Any '*' is rejected, even inside a string literal or a multiplication, so
@@ -108,14 +108,14 @@ namespace DataTableService.BLL
                     }
                     catch (Exception ex)
                     {
-                        nlog.Error("Transfer函数异常A：deviceid=" + deviceid + "\r\n" + ex.Message.ToString() + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
+                        nlog.Error("Transfer函数异常A：deviceid=" + deviceid + "\r\n" + ex.Message + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
                         nlog.Error("Transfer函数异常B：\r\n" + ex.StackTrace);
                     }
                 }
             }
             catch (Exception ex)
             {
-                nlog.Error("Transfer函数异常A：\r\n" + ex.Message.ToString() + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
+                nlog.Error("Transfer函数异常A：\r\n" + ex.Message + (ex.InnerException != null ? "," + ex.InnerException.Message : ""));
                 nlog.Error("Transfer函数异常B：\r\n" + ex.StackTrace);
             }
         }
@@ -130,8 +130,8 @@ namespace DataTableService.BLL
             {
                 WebReference.MediaService mediaService = new WebReference.MediaService();//webserver实例
                 mediaService.SecurityHeaderValue = new WebReference.SecurityHeader();//对安全认证变量实例化
-                mediaService.SecurityHeaderValue.UserID = ("YOUR_USER_ID");//赋值
-                mediaService.SecurityHeaderValue.Password = ("YOUR_PASSWORD");
+                mediaService.SecurityHeaderValue.UserID = "YOUR_USER_ID";//赋值
+                mediaService.SecurityHeaderValue.Password = "YOUR_PASSWORD";
                 // Overrides the endpoint from settings for this call only.
                 mediaService.Url = "http://203.0.113.10:6101/services/MediaService.asmx";
 
