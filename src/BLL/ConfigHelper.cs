@@ -18,8 +18,7 @@ namespace DataTableService.BLL
             {
                 // Both a missing key and an empty value come back as null, so callers see one case
                 // for "not set".
-                string key = System.Configuration.ConfigurationManager.AppSettings["ConnectionString"] != null
-                    ? ConfigurationManager.AppSettings["ConnectionString"] : null;
+                string key = ConfigurationManager.AppSettings["ConnectionString"];
                 if (!string.IsNullOrEmpty(key)) { return key; }
                 return null;
             }
@@ -33,8 +32,7 @@ namespace DataTableService.BLL
             get
             {
                 // Ids are split on '|' by the caller; a null result here makes that split throw.
-                string key = ConfigurationManager.AppSettings["DeviceIds"] != null
-                    ? System.Configuration.ConfigurationManager.AppSettings["DeviceIds"] : null;
+                string key = ConfigurationManager.AppSettings["DeviceIds"];
                 if (!string.IsNullOrEmpty(key)) { return key; }
                 return null;
             }
@@ -49,8 +47,7 @@ namespace DataTableService.BLL
             {
                 // Minutes, defaulting to 30 when unset or empty. A non-numeric value throws
                 // FormatException from Convert.ToInt32.
-                string key = System.Configuration.ConfigurationManager.AppSettings["Interval"] != null
-                    ? ConfigurationManager.AppSettings["Interval"] : null;
+                string key = ConfigurationManager.AppSettings["Interval"];
                 if (!string.IsNullOrEmpty(key)) { return Convert.ToInt32(key); }
                 return 30;//默认30分钟
             }
@@ -64,8 +61,7 @@ namespace DataTableService.BLL
             get
             {
                 // Unlike the keys above, an empty value is returned as empty, not null.
-                return System.Configuration.ConfigurationManager.AppSettings["SqlStr"] != null
-                    ? ConfigurationManager.AppSettings["SqlStr"] : null;
+                return ConfigurationManager.AppSettings["SqlStr"];
             }
         }
 
@@ -76,8 +72,7 @@ namespace DataTableService.BLL
         {
             get
             {
-                return System.Configuration.ConfigurationManager.AppSettings["HospitalName"] != null
-                    ? ConfigurationManager.AppSettings["HospitalName"] : null;
+                return ConfigurationManager.AppSettings["HospitalName"];
             }
         }
 
@@ -90,8 +85,7 @@ namespace DataTableService.BLL
             {
                 // Column names joined by '$'; the caller requires their count to match the query's
                 // columns.
-                return System.Configuration.ConfigurationManager.AppSettings["Title"] != null
-                    ? ConfigurationManager.AppSettings["Title"] : null;
+                return ConfigurationManager.AppSettings["Title"];
             }
         }
 
@@ -103,8 +97,7 @@ namespace DataTableService.BLL
             get
             {
                 // Compared case-insensitively against "MSSQL" and "ORACLE" by the caller.
-                return System.Configuration.ConfigurationManager.AppSettings["DBType"] != null
-                    ? ConfigurationManager.AppSettings["DBType"] : null;
+                return ConfigurationManager.AppSettings["DBType"];
             }
         }
 
