@@ -18,8 +18,8 @@ namespace DataTableService.BLL
             {
                 // Both a missing key and an empty value come back as null, so callers see one case
                 // for "not set".
-                string key = ConfigurationManager.AppSettings["ConnectionString"];
-                if (!string.IsNullOrEmpty(key)) { return key; }
+                string value = ConfigurationManager.AppSettings["ConnectionString"];
+                if (!string.IsNullOrEmpty(value)) { return value; }
                 return null;
             }
         }
@@ -32,8 +32,8 @@ namespace DataTableService.BLL
             get
             {
                 // Ids are split on '|' by the caller; a null result here makes that split throw.
-                string key = ConfigurationManager.AppSettings["DeviceIds"];
-                if (!string.IsNullOrEmpty(key)) { return key; }
+                string value = ConfigurationManager.AppSettings["DeviceIds"];
+                if (!string.IsNullOrEmpty(value)) { return value; }
                 return null;
             }
         }
@@ -47,8 +47,8 @@ namespace DataTableService.BLL
             {
                 // Minutes, defaulting to 30 when unset or empty. A non-numeric value throws
                 // FormatException from Convert.ToInt32.
-                string key = ConfigurationManager.AppSettings["Interval"];
-                if (!string.IsNullOrEmpty(key)) { return Convert.ToInt32(key); }
+                string value = ConfigurationManager.AppSettings["Interval"];
+                if (!string.IsNullOrEmpty(value)) { return Convert.ToInt32(value); }
                 return 30;//默认30分钟
             }
         }
