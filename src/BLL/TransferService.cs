@@ -91,7 +91,8 @@ namespace DataTableService.BLL
                     string strData = "";
                     for (int j = 0; j < iColumnCount; j++)
                     {
-                        // A '$' inside a value becomes a full-width '＄', since '$' is the separator sent below.
+                        // A '$' inside a value becomes a full-width '＄', since '$' is the separator
+                        // sent below.
                         strData += dr[j].ToString().Replace("$", "＄") + "$";
                     }
                     //去掉最后一个$符号
